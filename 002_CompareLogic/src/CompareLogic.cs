@@ -13,8 +13,10 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Web.Services ;
 using System.Media ;
-using CompareLogic.MSXE172x_WebReference;
-using CompareLogic.MXCommon_WebReference;
+using CyclicAcquisition.MSXE172x_WebReference;
+using CyclicAcquisition.MXCommon_WebReference;
+using MSXE172x_WebReference = CyclicAcquisition.MSXE172x_WebReference;
+using MXCommon_WebReference = CyclicAcquisition.MXCommon_WebReference;
 using System.Net.Configuration ;
 
 namespace CompareLogic
