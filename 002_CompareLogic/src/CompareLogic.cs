@@ -247,7 +247,7 @@ namespace CompareLogic
 			this.L_Frequency.ForeColor = System.Drawing.Color.Blue;
 			this.L_Frequency.Location = new System.Drawing.Point(173, 135);
 			this.L_Frequency.Name = "L_Frequency";
-			this.L_Frequency.Size = new System.Drawing.Size(149, 13);
+			this.L_Frequency.Size = new System.Drawing.Size(149, 16);
 			this.L_Frequency.TabIndex = 49;
 			// 
 			// TB_SC_SignalPeriod
@@ -1550,7 +1550,6 @@ namespace CompareLogic
 				Client.Stoop () ;
 				try
 				{
-					SocketClient.Shutdown(SocketShutdown.Both);
 					SocketClient.Close();
 					SocketClient = null;
 					GC.Collect();
@@ -1578,7 +1577,6 @@ namespace CompareLogic
 			Client.Stoop () ;
 			try
 			{
-				SocketClient.Shutdown(SocketShutdown.Both);
 				SocketClient.Close();
 				SocketClient = null;
 				GC.Collect();

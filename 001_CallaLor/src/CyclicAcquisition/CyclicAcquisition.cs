@@ -634,7 +634,7 @@ namespace CyclicAcquisition
 			this.L_Frequency.ForeColor = System.Drawing.Color.Blue;
 			this.L_Frequency.Location = new System.Drawing.Point(173, 145);
 			this.L_Frequency.Name = "L_Frequency";
-			this.L_Frequency.Size = new System.Drawing.Size(149, 13);
+			this.L_Frequency.Size = new System.Drawing.Size(149, 16);
 			this.L_Frequency.TabIndex = 49;
 			// 
 			// CyclicAcquisition
@@ -1312,12 +1312,11 @@ namespace CyclicAcquisition
                     // Close the streams
 					Client.Stoop();
 
-					// Client is stopped before the socket is shut down, in the same order as the
-					// stop click.
+					// Stoop has already shut the socket down (a second Shutdown throws under Mono),
+					// so the socket is only closed here, in the same order as the stop click.
 					try
 					{
 						// Close connection
-						SocketClient.Shutdown(SocketShutdown.Both);
 						SocketClient.Close();
 						SocketClient = null;
 			
@@ -1362,7 +1361,6 @@ namespace CyclicAcquisition
 			try
 			{
 				// Close connection
-				SocketClient.Shutdown(SocketShutdown.Both);
 				SocketClient.Close();
 				SocketClient = null;
 
