@@ -19,7 +19,7 @@ namespace CounterModule
         public const int SoapPort = 5555;
         public const int StreamPort = 8989;
         /// <summary>Simulated speed of every initialised counter, in counts per second.</summary>
-        public const double CountsPerSecond = 20;
+        public const long CountsPerSecond = 20;
         /// <summary>Highest count rate of the simulated counting stage, shared by the interpolation.</summary>
         const ulong MaxCountRate = 10000000;
         const int BadCounter = -1, NotInitialised = -2, BadParameter = -3;
@@ -109,7 +109,7 @@ namespace CounterModule
         #region Counters
         long CountAt(Counter c, DateTime t)
         {
-            return (long)Math.Floor((t - c.Origin).TotalSeconds * CountsPerSecond);
+            return (t - c.Origin).Ticks * CountsPerSecond / TimeSpan.TicksPerSecond;
         }
 
         /// <summary>A count in value format 0, millimetres in value format 1.</summary>
@@ -141,23 +141,16 @@ namespace CounterModule
             c.Frames.Add(frame);
         }
 
-        /// <summary>A counter that a latch event latches: its latch is on, or it is a compare
-        /// counter whose matches latch it alone.</summary>
-        static bool Latched(Counter c)
-        {
-            return c.Latch || (c.Compare && c.SynchroTrigger == 0);
-        }
-
-        /// <summary>Once each latched counter holds its FIFO level of frames, one block goes out:
-        /// those frames of each counter in counter order.</summary>
+        /// <summary>Once each initialised counter holds its FIFO level of frames, one block goes out:
+        /// those frames of each initialised counter in counter order.</summary>
         void SendFullBlocks()
         {
-            while (Array.Exists(counters, Latched) && Array.TrueForAll(counters, c => !Latched(c) || (ulong)c.Frames.Count >= c.FifoLevel))
+            while (Array.Exists(counters, c => c.Frames.Count > 0) && Array.TrueForAll(counters, c => !c.Initialised || (ulong)c.Frames.Count >= c.FifoLevel))
             {
                 MemoryStream block = new MemoryStream();
                 foreach (Counter c in counters)
                 {
-                    if (!Latched(c))
+                    if (!c.Initialised)
                         continue;
                     for (ulong i = 0; i < c.FifoLevel; i++)
                         block.Write(c.Frames[(int)i], 0, 20);
@@ -214,7 +207,7 @@ namespace CounterModule
                                 : (step > 0 && Math.Floor(n / step) > Math.Floor((n - 1) / step));
                             if (!match)
                                 continue;
-                            DateTime t = c.Origin + TimeSpan.FromTicks((long)(n / CountsPerSecond * TimeSpan.TicksPerSecond));
+                            DateTime t = c.Origin + TimeSpan.FromTicks(n * TimeSpan.TicksPerSecond / CountsPerSecond);
                             for (int j = 0; j < 4; j++)
                                 if (c.SynchroTrigger == 0 ? j == i : counters[j].Latch)
                                     Latch(j, t);

@@ -1,7 +1,4 @@
 using System;
-using System.Globalization;
-using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace CallaLor.Tests
@@ -10,7 +7,7 @@ namespace CallaLor.Tests
     {
         static FormDriver Open()
         {
-            return new FormDriver(new global::CyclicAcquisition.CyclicAcquisition());
+            return new FormDriver(() => new global::CyclicAcquisition.CyclicAcquisition());
         }
 
         /// <summary>Connects, checks counters 0 and 2 and initialises them in the value format given.</summary>
@@ -18,9 +15,9 @@ namespace CallaLor.Tests
         {
             ui.Connect();
             for (int i = 0; i < 4; i++)
-                ui.Get<CheckBox>("CH_Counter" + i).Checked = i == 0 || i == 2;
+                ui.Check("CH_Counter" + i, i == 0 || i == 2);
             ui.Type("TB_SC_SignalPeriod", "20");
-            ui.Get<ComboBox>("LB_SC_ValueFormat").SelectedIndex = valueFormat;
+            ui.Choose("LB_SC_ValueFormat", valueFormat);
             ui.Press("B_CounterInitialisation");
         }
 
@@ -36,12 +33,12 @@ namespace CallaLor.Tests
                 ui.Type("TB_IPAddress_3", "1");
                 ui.Press("B_Connect");
                 Assert.Equal(new[] { "IP address error", "IP address error" }, ui.MessageBoxes);
-                Assert.False(ui.Get<Button>("B_CounterInitialisation").Enabled);
+                Assert.False(ui.Enabled("B_CounterInitialisation"));
 
                 ui.Connect();
-                Assert.Contains("Stand-in counter module", ui.Get<Label>("L_MSXEInfo").Text);
-                Assert.True(ui.Get<Button>("B_CounterInitialisation").Enabled);
-                Assert.Equal(2, ui.MessageBoxes.Count);
+                Assert.Contains("Stand-in counter module", ui.Text("L_MSXEInfo"));
+                Assert.True(ui.Enabled("B_CounterInitialisation"));
+                Assert.Equal(2, ui.MessageBoxes.Length);
             }
         }
 
@@ -52,17 +49,17 @@ namespace CallaLor.Tests
             {
                 ui.Connect();
                 for (int i = 0; i < 4; i++)
-                    ui.Get<CheckBox>("CH_Counter" + i).Checked = false;
+                    ui.Check("CH_Counter" + i, false);
                 ui.Type("TB_SC_SignalPeriod", "20");
                 ui.Press("B_CounterInitialisation");
                 Assert.Equal(new[] { "Configuration error" }, ui.MessageBoxes);
-                Assert.False(ui.Get<Button>("B_CounterReleaseInitialisation").Enabled);
+                Assert.False(ui.Enabled("B_CounterReleaseInitialisation"));
                 Assert.False(ui.Module.Received("MFSinCosInitEx(0)"));
 
                 // Resolution 32 of a 10 MHz counting stage.
                 Initialise(ui, 0);
-                Assert.Equal("312500 Hz", ui.Get<Label>("L_Frequency").Text);
-                Assert.True(ui.Get<Button>("B_StartCounterAcquisition").Enabled);
+                Assert.Equal("312500 Hz", ui.Text("L_Frequency"));
+                Assert.True(ui.Enabled("B_StartCounterAcquisition"));
                 Assert.Single(ui.MessageBoxes);
             }
         }
@@ -76,20 +73,19 @@ namespace CallaLor.Tests
             {
                 Initialise(ui, valueFormat);
                 // Let the counters move off zero, then latch every 10 ms, 3 frames a transfer.
-                FormDriver.Pump(200);
+                System.Threading.Thread.Sleep(200);
                 ui.Type("TB_TransferNbr", "3");
                 ui.Type("TB_SequenceNbr", "0");
-                ui.Get<ComboBox>("LB_ReadTime").SelectedIndex = 1;
+                ui.Choose("LB_ReadTime", 1);
                 ui.Type("TB_TimeValue", "10");
                 ui.Press("B_StartCounterAcquisition");
-                TextBox values = ui.Get<TextBox>("TB_Values");
-                Assert.True(FormDriver.PumpUntil(() => values.Lines.Length > 18));
+                Assert.True(FormDriver.WaitUntil(() => ui.Text("TB_Values").Split('\n').Length > 18));
                 ui.Press("B_StopCounterAcquisition");
                 Assert.True(ui.Module.Received("StopAndReleaseSynchroTimer(0)"));
 
                 // Line k shows frame i of counter 0 then of counter 2, for each frame of a block,
                 // which holds counter 0's three frames, then counter 2's.
-                string[] lines = values.Text.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                string[] lines = ui.Text("TB_Values").Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
                 byte[][] blocks = ui.Module.Sent();
                 Assert.Equal(0, lines.Length % 6);
                 for (int k = 0; k < lines.Length; k++)
@@ -110,7 +106,7 @@ namespace CallaLor.Tests
                     Assert.StartsWith("Acquisition counter: " + k + " / Time stamp: ", lines[k]);
                     Assert.EndsWith(" / counter: " + counter + " / source: 2" + value + " / error: 0", lines[k]);
                 }
-                Assert.True(ui.Get<Button>("B_StartCounterAcquisition").Enabled);
+                Assert.True(ui.Enabled("B_StartCounterAcquisition"));
                 Assert.Empty(ui.MessageBoxes);
             }
         }
@@ -127,7 +123,7 @@ namespace CallaLor.Tests
 
                 ui.Press("B_CounterReleaseInitialisation");
                 Assert.True(ui.Module.Received("MFSinCosRelease(0)") && ui.Module.Received("MFSinCosRelease(2)"));
-                Assert.True(ui.Get<Button>("B_CounterInitialisation").Enabled);
+                Assert.True(ui.Enabled("B_CounterInitialisation"));
                 Assert.Empty(ui.MessageBoxes);
             }
         }
@@ -139,9 +135,8 @@ namespace CallaLor.Tests
             {
                 Initialise(ui, 0);
                 ui.Press("B_StartCounterAcquisition");
-                Assert.True(ui.Get<Button>("B_StopCounterAcquisition").Enabled);
-                ui.Form.Close();
-                FormDriver.Pump(100);
+                Assert.True(ui.Enabled("B_StopCounterAcquisition"));
+                ui.Close();
                 Assert.True(ui.Module.Received("StopAndReleaseSynchroTimer(0)"));
                 Assert.True(ui.Module.Received("MFSinCosDisableAndReleaseLatch(2)"));
                 Assert.True(ui.Module.Received("MFSinCosRelease(2)"));
@@ -159,7 +154,7 @@ namespace CallaLor.Tests
                 ui.Press("B_StartCounterAcquisition");
                 Assert.Equal(new[] { "Configuration error" }, ui.MessageBoxes);
                 Assert.False(ui.Module.Received("MFCommonSetFIFO0Level(0)"));
-                Assert.False(ui.Get<Button>("B_StopCounterAcquisition").Enabled);
+                Assert.False(ui.Enabled("B_StopCounterAcquisition"));
             }
         }
     }

@@ -12,52 +12,92 @@ using Xunit;
 namespace CallaLor.Tests
 {
     /// <summary>
-    /// Shows a form beside a stand-in module on loopback, as a user would use it: controls are
-    /// found by name, buttons pressed, text read back, and each message box that opens is answered
-    /// and its caption kept.
+    /// Runs a form in its own message loop, as the program's Main does, beside a stand-in module
+    /// on loopback, and uses it as a user would: controls are found by name, buttons pressed and
+    /// text read back on the form's thread. Each message box that opens is answered and its
+    /// caption kept.
     /// </summary>
     sealed class FormDriver : IDisposable
     {
         public readonly Module Module = new Module();
-        public readonly Form Form;
-        public readonly List<string> MessageBoxes = new List<string>();
-        readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer();
+        readonly List<string> messageBoxes = new List<string>();
+        readonly Thread thread;
+        Form form;
 
-        public FormDriver(Form form)
+        public FormDriver(Func<Form> create)
         {
             Module.Start();
-            Form = form;
-            answer.Interval = 20;
-            answer.Tick += delegate
+            ManualResetEvent shown = new ManualResetEvent(false);
+            thread = new Thread(delegate ()
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                form = create();
+                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer();
+                answer.Interval = 20;
+                answer.Tick += delegate
                 {
-                    if (open != Form)
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     {
-                        MessageBoxes.Add(open.Text);
-                        open.Close();
+                        if (open != form)
+                        {
+                            lock (messageBoxes)
+                                messageBoxes.Add(open.Text);
+                            open.Close();
+                        }
                     }
-                }
-            };
-            answer.Start();
-            Form.Show();
-            Pump(100);
+                };
+                answer.Start();
+                form.Shown += delegate { shown.Set(); };
+                Application.Run(form);
+                answer.Dispose();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            shown.WaitOne();
         }
 
-        public T Get<T>(string name) where T : Control
+        public string[] MessageBoxes
         {
-            return (T)Form.Controls.Find(name, true)[0];
+            get { lock (messageBoxes) return messageBoxes.ToArray(); }
+        }
+
+        T On<T>(string name, Func<Control, T> read)
+        {
+            return (T)form.Invoke(new Func<T>(() => read(form.Controls.Find(name, true)[0])));
+        }
+
+        public string Text(string name)
+        {
+            return On(name, c => c.Text);
+        }
+
+        public bool Enabled(string name)
+        {
+            return On(name, c => c.Enabled);
+        }
+
+        public bool Checked(string name)
+        {
+            return On(name, c => ((CheckBox)c).Checked);
         }
 
         public void Type(string name, string text)
         {
-            Get<Control>(name).Text = text;
+            On(name, c => c.Text = text);
+        }
+
+        public void Check(string name, bool check)
+        {
+            On(name, c => c is RadioButton ? ((RadioButton)c).Checked = check : ((CheckBox)c).Checked = check);
+        }
+
+        public void Choose(string name, int index)
+        {
+            On(name, c => ((ComboBox)c).SelectedIndex = index);
         }
 
         public void Press(string name)
         {
-            Get<Button>(name).PerformClick();
-            Pump(50);
+            On(name, c => { ((Button)c).PerformClick(); return 0; });
         }
 
         public void Connect()
@@ -69,31 +109,26 @@ namespace CallaLor.Tests
             Press("B_Connect");
         }
 
-        public static void Pump(int milliseconds)
+        /// <summary>Closes the window as its close box would, and waits for its loop to end.</summary>
+        public void Close()
         {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
+            if (thread.IsAlive)
+                form.Invoke(new MethodInvoker(form.Close));
+            thread.Join(10000);
         }
 
-        /// <summary>Pumps until the condition holds, for at most ten seconds.</summary>
-        public static bool PumpUntil(Func<bool> condition)
+        /// <summary>Waits until the condition holds, for at most ten seconds.</summary>
+        public static bool WaitUntil(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(10);
             while (!condition() && DateTime.Now < end)
-                Pump(20);
+                Thread.Sleep(20);
             return condition();
         }
 
         public void Dispose()
         {
-            if (!Form.IsDisposed)
-                Form.Close();
-            Pump(50);
-            answer.Dispose();
+            Close();
             Module.Stop();
         }
     }
