@@ -93,7 +93,7 @@ namespace CounterModule
             lock (sync) return calls.Contains(call);
         }
 
-        /// <summary>The blocks sent on the data stream so far.</summary>
+        /// <summary>The first blocks sent on the data stream.</summary>
         public byte[][] Sent()
         {
             lock (sync) return sent.ToArray();
@@ -145,7 +145,7 @@ namespace CounterModule
         /// those frames of each initialised counter in counter order.</summary>
         void SendFullBlocks()
         {
-            while (Array.Exists(counters, c => c.Frames.Count > 0) && Array.TrueForAll(counters, c => !c.Initialised || (ulong)c.Frames.Count >= c.FifoLevel))
+            while (Array.Exists(counters, c => c.Initialised && c.Frames.Count > 0) && Array.TrueForAll(counters, c => !c.Initialised || (ulong)c.Frames.Count >= c.FifoLevel))
             {
                 MemoryStream block = new MemoryStream();
                 foreach (Counter c in counters)
@@ -156,7 +156,9 @@ namespace CounterModule
                         block.Write(c.Frames[(int)i], 0, 20);
                     c.Frames.RemoveRange(0, (int)c.FifoLevel);
                 }
-                sent.Add(block.ToArray());
+                // The first blocks are kept for a reader to compare with what it received.
+                if (sent.Count < 1000)
+                    sent.Add(block.ToArray());
                 try
                 {
                     if (streamClient != null)
@@ -414,7 +416,10 @@ namespace CounterModule
                     {
                         c.Latch = true;
                         c.LatchSource = U(args, "ulLatchSource");
-                        c.Frames.Clear();
+                        // Enabling a latch restarts every counter's FIFO, so that each transfer
+                        // holds the frames of the same latch events.
+                        foreach (Counter each in counters)
+                            each.Frames.Clear();
                     }
                     break;
 

@@ -100,6 +100,8 @@ namespace CallaLor.Tests
                     Assert.EndsWith(" / counter: " + (k % 2 * 2) + " / source: 2 / value: " + BitConverter.ToUInt32(block, at + 16) + " / error: 0", lines[k]);
                 }
                 Assert.Equal(BitConverter.ToUInt32(blocks[0], 16) + 1, BitConverter.ToUInt32(blocks[1], 16));
+                // Both frames of a transfer come from the same match.
+                Assert.All(blocks, block => Assert.Equal(BitConverter.ToUInt64(block, 0), BitConverter.ToUInt64(block, 20)));
                 Assert.True(ui.Enabled("B_StartCompare"));
                 Assert.Empty(ui.MessageBoxes);
             }
