@@ -156,13 +156,14 @@ namespace CounterModule
                         block.Write(c.Frames[(int)i], 0, 20);
                     c.Frames.RemoveRange(0, (int)c.FifoLevel);
                 }
+                byte[] bytes = block.ToArray();
                 // The first blocks are kept for a reader to compare with what it received.
                 if (sent.Count < 1000)
-                    sent.Add(block.ToArray());
+                    sent.Add(bytes);
                 try
                 {
                     if (streamClient != null)
-                        streamClient.Send(block.ToArray());
+                        streamClient.Send(bytes);
                 }
                 catch (SocketException)
                 {
@@ -378,7 +379,7 @@ namespace CounterModule
                     double value = ret == 0 ? Position(c, CountAt(c, now)) : 0;
                     byte[] stamp = TimeStamp(now);
                     results.Add(Result("sResponse", "<iReturnValue>" + ret + "</iReturnValue>"));
-                    results.Add(Result("dValue", S(value)));
+                    results.Add(Result("dValue", value));
                     results.Add(Result("ulMeasureError", 0));
                     results.Add(Result("ulInfo01", BitConverter.ToUInt32(stamp, 0)));
                     results.Add(Result("ulInfo02", BitConverter.ToUInt32(stamp, 4)));
