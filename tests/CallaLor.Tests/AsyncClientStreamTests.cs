@@ -2,6 +2,8 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using CallaLor.VELVANOSocket;
 using Xunit;
 
@@ -18,7 +20,8 @@ namespace CallaLor.Tests
             return block;
         }
 
-        static void ReadsWholeBlocksInOrder(Func<AsyncClientStream, Socket, bool> start)
+        /// <summary>Runs the test with a client socket connected to its peer on loopback.</summary>
+        static void Connected(Action<Socket, Socket> test)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -26,6 +29,38 @@ namespace CallaLor.Tests
             client.Connect(IPAddress.Loopback, ((IPEndPoint)listener.LocalEndpoint).Port);
             Socket peer = listener.AcceptSocket();
             try
+            {
+                test(client, peer);
+            }
+            finally
+            {
+                peer.Close();
+                client.Close();
+                listener.Stop();
+            }
+        }
+
+        /// <summary>ReadData on another thread: what it returns within ten seconds.</summary>
+        static byte[] ReadWithin10s(AsyncClientStream stream)
+        {
+            Task<byte[]> read = Task.Run(() => stream.ReadData());
+            Assert.True(read.Wait(10000), "ReadData did not return");
+            return read.Result;
+        }
+
+        /// <summary>Waits for the message box that the stream opens, closes it and returns its text.</summary>
+        static string CloseMessageBox()
+        {
+            Assert.True(FormDriver.WaitUntil(() => Application.OpenForms.Count > 0), "no message box");
+            Form box = Application.OpenForms[0];
+            string text = box.Text;
+            box.Invoke(new MethodInvoker(box.Close));
+            return text;
+        }
+
+        static void ReadsWholeBlocksInOrder(Func<AsyncClientStream, Socket, bool> start)
+        {
+            Connected((client, peer) =>
             {
                 AsyncClientStream stream = new AsyncClientStream();
                 stream.SingleFramesSize = 20;
@@ -47,13 +82,7 @@ namespace CallaLor.Tests
                 Assert.True(stream.Stoop());
                 Assert.Null(stream.ReadData());
                 Assert.False(stream.Stoop());
-            }
-            finally
-            {
-                peer.Close();
-                client.Close();
-                listener.Stop();
-            }
+            });
         }
 
         [Fact]
@@ -66,6 +95,56 @@ namespace CallaLor.Tests
         public void StartViaCallbackHandsBlocksToReadData()
         {
             ReadsWholeBlocksInOrder((stream, socket) => stream.StartViaCallback(socket));
+        }
+
+        [Fact]
+        public void AFullRingEndsReceptionAndLeavesTheBlockBeingReadIntact()
+        {
+            Connected((client, peer) =>
+            {
+                // Blocks one frame larger than the receive buffer make a ring of ten.
+                client.ReceiveBufferSize = 2 * 1024 * 1024;
+                AsyncClientStream stream = new AsyncClientStream();
+                stream.SingleFramesSize = 20;
+                stream.NbrOfFrames = client.ReceiveBufferSize / 20 + 1;
+                Assert.True(stream.Start(client));
+
+                byte[] block = new byte[stream.NbrOfFrames * 20];
+                block[0] = 1;
+                peer.Send(block);
+                byte[] held = stream.ReadData();
+                Assert.Equal(1, held[0]);
+
+                // While the first block is being read, nine more fill the ring, and the start of
+                // a tenth waits in the socket.
+                block[0] = 2;
+                for (int i = 0; i < 9; i++)
+                    peer.Send(block);
+                peer.Send(block, 0, 20, SocketFlags.None);
+
+                Assert.Equal("MSX-E sample error", CloseMessageBox());
+                Assert.Equal(1, held[0]);
+                Assert.Null(ReadWithin10s(stream));
+            });
+        }
+
+        [Fact]
+        public void AResetConnectionEndsCallbackReception()
+        {
+            Connected((client, peer) =>
+            {
+                AsyncClientStream stream = new AsyncClientStream();
+                stream.SingleFramesSize = 20;
+                stream.NbrOfFrames = 2;
+                Assert.True(stream.StartViaCallback(client));
+                peer.Send(new byte[10]);
+                Thread.Sleep(50);
+
+                peer.LingerState = new LingerOption(true, 0);
+                peer.Close();
+                Assert.Null(ReadWithin10s(stream));
+                Assert.Equal("MSX-E sample error", CloseMessageBox());
+            });
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace CallaLor.VELVANOSocket
 		private Socket sClient;
 		private int	WriteStreamIndex;
 		private int	ReadStreamIndex;
+		private bool ReadStreamInUse;
 		private int	CurrentReceive;
 		private bool Initialised;
 
@@ -52,6 +53,7 @@ namespace CallaLor.VELVANOSocket
                     Initialised = true;
                     WriteStreamIndex = 0;
                     ReadStreamIndex = 0;
+                    ReadStreamInUse = false;
                     CurrentReceive = 0;
                     // Example: 100 frames of 64 bytes give 6400-byte blocks.
                     DataStreamSize = SingleFramesSize * NbrOfFrames;
@@ -66,8 +68,8 @@ namespace CallaLor.VELVANOSocket
                         SocketClient.ReceiveBufferSize = OldSocket;
                     };
 
-                    // Count number of streams 
-                    NbrOfStreams = SocketClient.ReceiveBufferSize/DataStreamSize*10;
+                    // Count number of streams: ten blocks, or ten receive buffers of blocks
+                    NbrOfStreams = Math.Max(SocketClient.ReceiveBufferSize/DataStreamSize, 1)*10;
 
                     // Alloc buffers
                     bStreamDataBuffer = new byte[NbrOfStreams][];
@@ -84,7 +86,11 @@ namespace CallaLor.VELVANOSocket
                     return bStreamDataBuffer[WriteStreamIndex];
                 }
                 else
+                {
+                    // Reception stops, so ReadData returns null.
+                    Initialised = false;
                     MessageBox.Show("Sample buffer overflow", "MSX-E sample error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
 
                 return null;
             }
@@ -206,11 +212,18 @@ namespace CallaLor.VELVANOSocket
         }
 
         /// <summary>
-        /// Blocks until a filled buffer is available, or returns null once the stream stops.
+        /// Blocks until a filled buffer is available, or returns null once the stream stops. The
+        /// buffer returned before is given back to the ring only by this next call.
         /// </summary>
         public byte[] ReadData()
         {
             byte[] Retour = null;
+
+            if (ReadStreamInUse == true)
+            {
+                ReadStreamInUse = false;
+                ReadStreamIndex = (ReadStreamIndex + 1) % NbrOfStreams;
+            }
 
             while ((Initialised == true) && (Retour == null))
             {
@@ -218,7 +231,7 @@ namespace CallaLor.VELVANOSocket
                 if (WriteStreamIndex != ReadStreamIndex)
                 {
                     Retour = bStreamDataBuffer[ReadStreamIndex];
-                    ReadStreamIndex = (ReadStreamIndex + 1) % NbrOfStreams;
+                    ReadStreamInUse = true;
                 }
                 else
                     receiveDone.WaitOne();
@@ -232,7 +245,21 @@ namespace CallaLor.VELVANOSocket
 
             if ((asyn.IsCompleted == true) && (Initialised == true))
             {
-                Read = sClient.EndReceive(asyn);
+                try
+                {
+                    Read = sClient.EndReceive(asyn);
+                }
+                catch (Exception Ex)
+                {
+                    // A reset connection ends the reception as in ClientThreadFct.
+                    if (Initialised == true)
+                    {
+                        Initialised = false;
+                        receiveDone.Set();
+                        MessageBox.Show("Socket reception exception occur : " + Ex.Message, "MSX-E sample error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    }
+                    return;
+                }
                 if (Read > 0)
                 {
                     CurrentReceive += Read;
