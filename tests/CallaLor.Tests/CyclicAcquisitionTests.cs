@@ -32,13 +32,15 @@ namespace CallaLor.Tests
                 ui.Type("TB_IPAddress_2", "256");
                 ui.Type("TB_IPAddress_3", "1");
                 ui.Press("B_Connect");
-                Assert.Equal(new[] { "IP address error", "IP address error" }, ui.MessageBoxes);
+                ui.Type("TB_IPAddress_2", "a");
+                ui.Press("B_Connect");
+                Assert.Equal(new[] { "IP address error", "IP address error", "IP address error" }, ui.MessageBoxes);
                 Assert.False(ui.Enabled("B_CounterInitialisation"));
 
                 ui.Connect();
                 Assert.Contains("Stand-in counter module", ui.Text("L_MSXEInfo"));
                 Assert.True(ui.Enabled("B_CounterInitialisation"));
-                Assert.Equal(2, ui.MessageBoxes.Length);
+                Assert.Equal(3, ui.MessageBoxes.Length);
             }
         }
 
@@ -145,16 +147,55 @@ namespace CallaLor.Tests
         }
 
         [Fact]
-        public void AReadNumberOutside1To200IsRefused()
+        public void AStartWithBadSettingsOrNoDataStreamIsRefused()
         {
             using (FormDriver ui = Open())
             {
                 Initialise(ui, 0);
                 ui.Type("TB_TransferNbr", "201");
                 ui.Press("B_StartCounterAcquisition");
-                Assert.Equal(new[] { "Configuration error" }, ui.MessageBoxes);
+                ui.Type("TB_TransferNbr", "");
+                ui.Press("B_StartCounterAcquisition");
+                ui.Type("TB_TransferNbr", "10");
+                ui.Type("TB_TimeValue", "x");
+                ui.Press("B_StartCounterAcquisition");
+                // Nothing listens for the data stream on 127.0.0.2.
+                ui.Type("TB_TimeValue", "25");
+                ui.Type("TB_IPAddress_3", "2");
+                ui.Press("B_StartCounterAcquisition");
+                Assert.Equal(new[] { "Configuration error", "Configuration error", "Configuration error", "Function error" }, ui.MessageBoxes);
                 Assert.False(ui.Module.Received("MFCommonSetFIFO0Level(0)"));
                 Assert.False(ui.Enabled("B_StopCounterAcquisition"));
+            }
+        }
+
+        [Fact]
+        public void AFailedSynchroTimerStartReleasesTheLatches()
+        {
+            using (FormDriver ui = Open())
+            {
+                Initialise(ui, 0);
+                ui.Type("TB_TimeValue", "0");
+                ui.Press("B_StartCounterAcquisition");
+                Assert.Equal(new[] { "Function error" }, ui.MessageBoxes);
+                Assert.True(ui.Module.Received("MFSinCosDisableAndReleaseLatch(0)") && ui.Module.Received("MFSinCosDisableAndReleaseLatch(2)"));
+                Assert.True(ui.Enabled("B_StartCounterAcquisition"));
+            }
+        }
+
+        [Fact]
+        public void AFailedLatchReleasesTheLatchesBeforeIt()
+        {
+            using (FormDriver ui = Open())
+            {
+                Initialise(ui, 0);
+                // Another client of the module releases counter 2, so its latch fails.
+                int status;
+                new global::CyclicAcquisition.MSXE172x_WebReference.MSXE17xx().MFSinCosRelease(2, 0, 0, out status);
+                ui.Press("B_StartCounterAcquisition");
+                Assert.Equal(new[] { "Function error" }, ui.MessageBoxes);
+                Assert.True(ui.Module.Received("MFSinCosDisableAndReleaseLatch(0)"));
+                Assert.False(ui.Module.Received("InitAndStartSynchroTimer(0)"));
             }
         }
     }

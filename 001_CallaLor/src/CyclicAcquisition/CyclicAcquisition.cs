@@ -856,39 +856,48 @@ namespace CyclicAcquisition
 		{
 			// For get return values, if error occur
 			byte[] bReturnValue = new byte[200];
-			// Each octet must be non-empty and at most 255. Convert.ToUInt64 throws on text that
-			// is not a non-negative integer.
+			// Each octet must be non-empty, a non-negative integer and at most 255.
 			ASCIIEncoding Encoding = new ASCIIEncoding();
 
 			// Check IP address
-			if (TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" ||
-				TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == "")
+			try
 			{
+				if (TB_IPAddress_0.Text.ToString() == "" || TB_IPAddress_1.Text.ToString() == "" ||
+					TB_IPAddress_2.Text.ToString() == "" || TB_IPAddress_3.Text.ToString() == "")
+				{
+					MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+				else if (Convert.ToUInt64(TB_IPAddress_0.Text.ToString()) > 255)
+				{
+					MessageBox.Show("The IP address (part 1) you enter is not valid, please try again.", "IP address error",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+				else if (Convert.ToUInt64(TB_IPAddress_1.Text.ToString()) > 255)
+				{
+					MessageBox.Show("The IP address (part 2) you enter is not valid, please try again.", "IP address error",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+				else if (Convert.ToUInt64(TB_IPAddress_2.Text.ToString()) > 255)
+				{
+					MessageBox.Show("The IP address (part 3) you enter is not valid, please try again.", "IP address error",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+				else if (Convert.ToUInt64(TB_IPAddress_3.Text.ToString()) > 255)
+				{
+					MessageBox.Show("The IP address (part 4) you enter is not valid, please try again.", "IP address error",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
+			}
+			catch
+			{
+				// Text that is not a non-negative integer
 				MessageBox.Show("The IP address you enter is not valid, please try again.", "IP address error",
-					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				return;
-			}
-			else if (Convert.ToUInt64(TB_IPAddress_0.Text.ToString()) > 255)
-			{
-				MessageBox.Show("The IP address (part 1) you enter is not valid, please try again.", "IP address error",
-					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				return;
-			}
-			else if (Convert.ToUInt64(TB_IPAddress_1.Text.ToString()) > 255)
-			{
-				MessageBox.Show("The IP address (part 2) you enter is not valid, please try again.", "IP address error",
-					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				return;
-			}
-			else if (Convert.ToUInt64(TB_IPAddress_2.Text.ToString()) > 255)
-			{
-				MessageBox.Show("The IP address (part 3) you enter is not valid, please try again.", "IP address error",
-					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				return;
-			}
-			else if (Convert.ToUInt64(TB_IPAddress_3.Text.ToString()) > 255)
-			{
-				MessageBox.Show("The IP address (part 4) you enter is not valid, please try again.", "IP address error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
@@ -994,7 +1003,7 @@ namespace CyclicAcquisition
 							{
 								for (uint j = 0; j < (uint)i; j++)
 								{
-									if (CounterList[j].Enabled == true)
+									if (CounterList[j].Checked == true)
 									{
 										MSXE17xx.MFSinCosRelease((uint)j, 0, 0, out iCounter);
 									}
@@ -1125,10 +1134,22 @@ namespace CyclicAcquisition
 		/// <param name="e">e : Event.</param>
 		private void B_StartCounterAcquisition_Click(object sender, System.EventArgs e)
 		{
-			// Convert.ToUInt32 throws on empty, negative or non-numeric text, before any of the
-			// range checks below.
-			uint uiReadNbr = Convert.ToUInt32(TB_TransferNbr.Text);
-			uint uiSequenceNbr = Convert.ToUInt32(TB_SequenceNbr.Text);
+			uint uiReadNbr = 0;
+			uint uiSequenceNbr = 0;
+			uint uiTimeValue = 0;
+
+			// Empty, negative or non-numeric text is refused before the range checks below.
+			try
+			{
+				uiReadNbr = Convert.ToUInt32(TB_TransferNbr.Text);
+				uiSequenceNbr = Convert.ToUInt32(TB_SequenceNbr.Text);
+				uiTimeValue = Convert.ToUInt32(TB_TimeValue.Text);
+			}
+			catch
+			{
+				MessageBox.Show("Invalid format.", "Configuration error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 
 			int iCounter = 0;
 			int iReturnValue = 0;
@@ -1164,7 +1185,18 @@ namespace CyclicAcquisition
 				SocketClient.ReceiveBufferSize = 1048576;
 				// The TCP receiver on port 8989 is connected before the synchro timer starts, so
 				// no transfer is sent before someone is listening.
-				SocketClient.Connect(TB_IPAddress_0.Text + "." + TB_IPAddress_1.Text + "." + TB_IPAddress_2.Text + "." + TB_IPAddress_3.Text, 8989);
+				try
+				{
+					SocketClient.Connect(TB_IPAddress_0.Text + "." + TB_IPAddress_1.Text + "." + TB_IPAddress_2.Text + "." + TB_IPAddress_3.Text, 8989);
+				}
+				catch (Exception ex)
+				{
+					SocketClient.Close();
+					SocketClient = null;
+					MessageBox.Show("Socket connection exception occur : " + ex.Message, "Function error",
+						MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 
 				// Frame length x counters number
                 Client.SingleFramesSize = Counters * 20; // Bytes				
@@ -1232,7 +1264,7 @@ namespace CyclicAcquisition
 						{
 							for (uint j = 0; j < (uint)i; j++)
 							{
-								if (CounterList[j].Enabled == true)
+								if (CounterList[j].Checked == true)
 								{
 									MSXE17xx.MFSinCosDisableAndReleaseLatch((uint)j, 2, 0, out iCounter);
 								}
@@ -1256,7 +1288,7 @@ namespace CyclicAcquisition
 					// MX_Common is an object webservices Instanciate in CyclicAcquisition_Load event.
 					// InitAndStartSynchroTimer is a function in the WebService with 8 parameters and
 					// one return, this return is just the error return code.
-                    iReturnValue = MX_Common.InitAndStartSynchroTimer(Convert.ToUInt32(LB_ReadTime.SelectedValue), Convert.ToUInt32(TB_TimeValue.Text), (ulong)Convert.ToUInt32(TB_SequenceNbr.Text), 0, 0, 0, 0, 0, out iCounter);
+                    iReturnValue = MX_Common.InitAndStartSynchroTimer(Convert.ToUInt32(LB_ReadTime.SelectedValue), uiTimeValue, (ulong)uiSequenceNbr, 0, 0, 0, 0, 0, out iCounter);
 					if (iReturnValue != 0)
 					{
 						bErrorOccur = true;
@@ -1268,7 +1300,7 @@ namespace CyclicAcquisition
 						// Release initialised counters
 						for (uint j = 0; j < 4; j++)
 						{
-							if (CounterList[j].Enabled == true)
+							if (CounterList[j].Checked == true)
 							{
 								// The counters are released.
 								//
