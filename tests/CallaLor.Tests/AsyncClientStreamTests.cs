@@ -131,20 +131,30 @@ namespace CallaLor.Tests
         [Fact]
         public void AResetConnectionEndsCallbackReception()
         {
-            Connected((client, peer) =>
+            // The message box opens on a pool thread; without this, its loop would leave a Windows
+            // Forms context on that thread, where later socket and web calls of the tests would wait.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try
             {
-                AsyncClientStream stream = new AsyncClientStream();
-                stream.SingleFramesSize = 20;
-                stream.NbrOfFrames = 2;
-                Assert.True(stream.StartViaCallback(client));
-                peer.Send(new byte[10]);
-                Thread.Sleep(50);
+                Connected((client, peer) =>
+                {
+                    AsyncClientStream stream = new AsyncClientStream();
+                    stream.SingleFramesSize = 20;
+                    stream.NbrOfFrames = 2;
+                    Assert.True(stream.StartViaCallback(client));
+                    peer.Send(new byte[10]);
+                    Thread.Sleep(50);
 
-                peer.LingerState = new LingerOption(true, 0);
-                peer.Close();
-                Assert.Null(ReadWithin10s(stream));
-                Assert.Equal("MSX-E sample error", CloseMessageBox());
-            });
+                    peer.LingerState = new LingerOption(true, 0);
+                    peer.Close();
+                    Assert.Null(ReadWithin10s(stream));
+                    Assert.Equal("MSX-E sample error", CloseMessageBox());
+                });
+            }
+            finally
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }
         }
 
         [Fact]
