@@ -1080,86 +1080,97 @@ namespace CompareLogic
 				return ;
 			}
 
-			if ( ( Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0 ) &&
-				( Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256 )   )
+			try
 			{
-				if ( ( Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0 ) &&
-					( Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10)  < 256 )   )
+				if ( ( Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) >= 0 ) &&
+					( Convert.ToUInt64(TB_IPAddress_0.Text.ToString(), 10) < 256 )   )
 				{
-					if ( ( Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) >= 0 ) &&
-						( Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10)  < 256 )   )
+					if ( ( Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10) >= 0 ) &&
+						( Convert.ToUInt64(TB_IPAddress_1.Text.ToString(), 10)  < 256 )   )
 					{
-						if ( ( Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) >= 0 ) &&
-							( Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10)  < 256 )   )
+						if ( ( Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10) >= 0 ) &&
+							( Convert.ToUInt64(TB_IPAddress_2.Text.ToString(), 10)  < 256 )   )
 						{
-							// Anything still running is stopped through the current Url, before
-							// the Url is changed to the new module.
-							CloseAll();
-							//test MSXE1738 connection
-							try
+							if ( ( Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10) >= 0 ) &&
+								( Convert.ToUInt64(TB_IPAddress_3.Text.ToString(), 10)  < 256 )   )
 							{
-								// Both web service proxies are pointed at port 5555 on the entered
-								// address.
-								MSXE17xx.Url = "http://" 
-									+ TB_IPAddress_0.Text + "." 
-									+ TB_IPAddress_1.Text + "." 
-									+ TB_IPAddress_2.Text + "." 
-									+ TB_IPAddress_3.Text 
-									+ ":5555";
+								// Anything still running is stopped through the current Url, before
+								// the Url is changed to the new module.
+								CloseAll();
+								//test MSXE1738 connection
+								try
+								{
+									// Both web service proxies are pointed at port 5555 on the entered
+									// address.
+									MSXE17xx.Url = "http://" 
+										+ TB_IPAddress_0.Text + "." 
+										+ TB_IPAddress_1.Text + "." 
+										+ TB_IPAddress_2.Text + "." 
+										+ TB_IPAddress_3.Text 
+										+ ":5555";
 
-								MX_Common.Url = MSXE17xx.Url ;
+									MX_Common.Url = MSXE17xx.Url ;
 
-								MX_Common.GetModuleType(out Buffer);
-								this.L_MSXEInfo.Text = AE.GetString(Buffer);
+									MX_Common.GetModuleType(out Buffer);
+									this.L_MSXEInfo.Text = AE.GetString(Buffer);
 
-								this.B_CounterInitialisation.Enabled = true ;
-								this.B_CounterReleaseInitialisation.Enabled = false ;
-								this.B_ClearCounter.Enabled = false ;
-								this.B_StartCompare.Enabled = false ;
-								this.B_StopCompare.Enabled = false ;
-								this.GB_CounterConfig.Enabled = true ;
-								this.GB_Compare.Enabled = true ;
+									this.B_CounterInitialisation.Enabled = true ;
+									this.B_CounterReleaseInitialisation.Enabled = false ;
+									this.B_ClearCounter.Enabled = false ;
+									this.B_StartCompare.Enabled = false ;
+									this.B_StopCompare.Enabled = false ;
+									this.GB_CounterConfig.Enabled = true ;
+									this.GB_Compare.Enabled = true ;
+								}
+								catch (Exception Except)
+								{
+									MessageBox.Show("SOAP connection exception occur : " + Except.Message, 
+										"Function error", 
+										MessageBoxButtons.OK, 
+										MessageBoxIcon.Warning);
+
+								}
 							}
-							catch (Exception Except)
+							else
 							{
-								MessageBox.Show("SOAP connection exception occur : " + Except.Message, 
-									"Function error", 
+								MessageBox.Show("The IP address (part 4) you enter is not valid, please try again.", 
+									"IP address error", 
 									MessageBoxButtons.OK, 
 									MessageBoxIcon.Warning);
-
+								return ;
 							}
 						}
 						else
 						{
-							MessageBox.Show("The IP address (part 4) you enter is not valid, please try again.", 
+							MessageBox.Show("The IP address (part 3) you enter is not valid, please try again.", 
 								"IP address error", 
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Warning);
 							return ;
 						}
+
 					}
 					else
 					{
-						MessageBox.Show("The IP address (part 3) you enter is not valid, please try again.", 
+						MessageBox.Show("The IP address (part 2) you enter is not valid, please try again.", 
 							"IP address error", 
 							MessageBoxButtons.OK, 
 							MessageBoxIcon.Warning);
 						return ;
 					}
-
 				}
 				else
 				{
-					MessageBox.Show("The IP address (part 2) you enter is not valid, please try again.", 
+					MessageBox.Show("The IP address (part 1) you enter is not valid, please try again.", 
 						"IP address error", 
 						MessageBoxButtons.OK, 
 						MessageBoxIcon.Warning);
-					return ;
 				}
 			}
-			else
+			catch (Exception Except) when (Except is FormatException || Except is OverflowException)
 			{
-				MessageBox.Show("The IP address (part 1) you enter is not valid, please try again.", 
+				// Text that is not a non-negative integer
+				MessageBox.Show("The IP address you enter is not valid, please try again.", 
 					"IP address error", 
 					MessageBoxButtons.OK, 
 					MessageBoxIcon.Warning);
@@ -1342,8 +1353,8 @@ namespace CompareLogic
 		private void B_StartCompare_Click(object sender, System.EventArgs e)
 		{
 			//Start the Compare
-			UInt64 ulCounterNbrToWrite = Convert.ToUInt32(this.TB_TransferNbr.Text);
-			Double dValue = Convert.ToDouble(this.TB_CompareValue.Text);
+			UInt64 ulCounterNbrToWrite = 0 ;
+			Double dValue = 0 ;
 			UInt64 ulCurrentResolution = 0 ;
 			UInt64 ulMaxAccuracy = 0 ;
 			UInt64 ulSignalFrequency = 0 ;
@@ -1355,6 +1366,21 @@ namespace CompareLogic
 			Thread ClientThread;
 
 			DefaultResponse SDefaultResponse = new DefaultResponse();
+
+			// Empty or non-numeric text is refused before the range check.
+			try
+			{
+				ulCounterNbrToWrite = Convert.ToUInt32(this.TB_TransferNbr.Text);
+				dValue = Convert.ToDouble(this.TB_CompareValue.Text);
+			}
+			catch
+			{
+				MessageBox.Show("Invalid format.", 
+					"Configuration error", 
+					MessageBoxButtons.OK, 
+					MessageBoxIcon.Warning);
+				return ;
+			}
 
 			// The 1 to 200 range matches the limit stated on label8.
 			if ( ulCounterNbrToWrite < 1 ||
@@ -1378,10 +1404,23 @@ namespace CompareLogic
 			// The data stream uses port 8989 on the same address, while the SOAP services use port
 			// 5555. The stream is opened before any counter is configured. If configuration fails,
 			// the stream is stopped and closed at the end of this method.
-			SocketClient.Connect(TB_IPAddress_0.Text + "." + 
-				TB_IPAddress_1.Text + "." + 
-				TB_IPAddress_2.Text + "." + 
-				TB_IPAddress_3.Text, 8989);
+			try
+			{
+				SocketClient.Connect(TB_IPAddress_0.Text + "." + 
+					TB_IPAddress_1.Text + "." + 
+					TB_IPAddress_2.Text + "." + 
+					TB_IPAddress_3.Text, 8989);
+			}
+			catch (Exception Except)
+			{
+				SocketClient.Close();
+				SocketClient = null;
+				MessageBox.Show("Socket connection exception occur : " + Except.Message, 
+					"Function error", 
+					MessageBoxButtons.OK, 
+					MessageBoxIcon.Warning);
+				return ;
+			}
 
 			//each frame receved contain 5 x UInt32
 			Client.SingleFramesSize = sizeof(UInt32) * 5 * Counters ; 
@@ -1508,20 +1547,22 @@ namespace CompareLogic
 
 					if (boError)
 					{
-						for (ulong j = 0 ; j < i ; j++)
+						// Every checked counter, the failing one and those after it included, is
+						// undone as B_StopCompare does; calls on what was not set yet only fail.
+						for (ulong j = 0 ; j < 4 ; j++)
 						{
-							// The compare counter is the only entry in CounterCompareList that is
-							// disabled, so Enabled tells the two rollback calls apart.
-							if ( CounterCompareList[j].Enabled && (j != CompareLogicCounter) )
+							if ( CounterCompareList[j].Checked && (j != CompareLogicCounter) )
 							{
 								MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 
 									2 /*Stop counter, not cleared, threshold switch enabled*/,0, 
 									out iStatus)  ;
+								MSXE17xx.MFSinCosRelease(j, 0, 0, out iStatus);
 							}
-							else
+							else if (j == CompareLogicCounter)
 							{
 								MSXE17xx.MFSinCosDisableAndReleaseCompareLogic(j, 
 									out iStatus) ;
+								MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iStatus);
 							}
 						}
 					}

@@ -146,14 +146,38 @@ namespace CallaLor.Tests
         }
 
         [Fact]
-        public void ATransferNumberOutside1To200IsRefused()
+        public void ConnectRefusesAnAddressThatIsNotANumber()
+        {
+            using (FormDriver ui = Open())
+            {
+                ui.Type("TB_IPAddress_0", "-1");
+                ui.Type("TB_IPAddress_1", "0");
+                ui.Type("TB_IPAddress_2", "0");
+                ui.Type("TB_IPAddress_3", "1");
+                ui.Press("B_Connect");
+                Assert.Equal(new[] { "IP address error" }, ui.MessageBoxes);
+                Assert.False(ui.Enabled("B_CounterInitialisation"));
+            }
+        }
+
+        [Fact]
+        public void AStartWithBadSettingsOrNoDataStreamIsRefused()
         {
             using (FormDriver ui = Open())
             {
                 Initialise(ui);
                 ui.Type("TB_TransferNbr", "0");
                 ui.Press("B_StartCompare");
-                Assert.Equal(new[] { "Configuration error" }, ui.MessageBoxes);
+                ui.Type("TB_TransferNbr", "");
+                ui.Press("B_StartCompare");
+                ui.Type("TB_TransferNbr", "1");
+                ui.Type("TB_CompareValue", "x");
+                ui.Press("B_StartCompare");
+                // Nothing listens for the data stream on 127.0.0.2.
+                ui.Type("TB_CompareValue", "1");
+                ui.Type("TB_IPAddress_3", "2");
+                ui.Press("B_StartCompare");
+                Assert.Equal(new[] { "Configuration error", "Configuration error", "Configuration error", "Function error" }, ui.MessageBoxes);
                 Assert.False(ui.Module.Received("MFCommonSetFIFO0Level(0)"));
                 Assert.False(ui.Enabled("B_StopCompare"));
             }
