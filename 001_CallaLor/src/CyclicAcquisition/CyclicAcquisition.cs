@@ -987,8 +987,8 @@ namespace CyclicAcquisition
 						// chosen in the combo box.
 						bValueFormat = Convert.ToByte(LB_SC_ValueFormat.SelectedValue);
 
-						DefaultResponse = MSXE17xx.MFSinCosInitEx((uint)i, (uint)1, dFrequency, Convert.ToUInt32(LB_SC_Resolution.SelectedValue),
-							(uint)Convert.ToUInt32(LB_SC_ValueFormat.SelectedValue), 0, 0, 0, 0,out ulDummy2,out ulDummy0, out ulDummy1);
+						DefaultResponse = MSXE17xx.MFSinCosInitEx((uint)i, 1, dFrequency, Convert.ToUInt32(LB_SC_Resolution.SelectedValue),
+							Convert.ToUInt32(LB_SC_ValueFormat.SelectedValue), 0, 0, 0, 0,out ulDummy2,out ulDummy0, out ulDummy1);
 
 						// Test return code
 						if (DefaultResponse.iReturnValue != 0)
@@ -1005,7 +1005,7 @@ namespace CyclicAcquisition
 								{
 									if (CounterList[j].Checked == true)
 									{
-										MSXE17xx.MFSinCosRelease((uint)j, 0, 0, out iCounter);
+										MSXE17xx.MFSinCosRelease(j, 0, 0, out iCounter);
 									}
 								}
 							}
@@ -1222,7 +1222,7 @@ namespace CyclicAcquisition
 					if (CounterList[i].Checked == true)
 					{
                         // Prepare the counter to be acquired via TCP protocol
-						iReturnValue = MSXE17xx.MFCommonSetFIFO0Level(i, (ulong)uiReadNbr, 0, 0, 0, 0, out iCounter);
+						iReturnValue = MSXE17xx.MFCommonSetFIFO0Level(i, uiReadNbr, 0, 0, 0, 0, out iCounter);
 						if (iReturnValue != 0)
 						{
 							// Display error
@@ -1246,7 +1246,7 @@ namespace CyclicAcquisition
 							//
 							//		Bit 1 : Sign edge ->	0 : falling
 							//								1 : rising
-							iReturnValue = MSXE17xx.MFSinCosInitAndEnableLatch((uint)i, 2, 0, 1, 0, 0, out iCounter);
+							iReturnValue = MSXE17xx.MFSinCosInitAndEnableLatch(i, 2, 0, 1, 0, 0, out iCounter);
 							// In the call above, 2 sets only bit 1 of the load mask (acquisition
 							// on sign edge), and 1 sets only bit 0 of the edge mask (load edge
 							// rising, sign edge falling).
@@ -1262,11 +1262,11 @@ namespace CyclicAcquisition
 						// If error on counter occur, release all
 						if (bErrorOccur == true)
 						{
-							for (uint j = 0; j < (uint)i; j++)
+							for (uint j = 0; j < i; j++)
 							{
 								if (CounterList[j].Checked == true)
 								{
-									MSXE17xx.MFSinCosDisableAndReleaseLatch((uint)j, 2, 0, out iCounter);
+									MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iCounter);
 								}
 							}
 						}
@@ -1288,7 +1288,7 @@ namespace CyclicAcquisition
 					// MX_Common is an object webservices Instanciate in CyclicAcquisition_Load event.
 					// InitAndStartSynchroTimer is a function in the WebService with 8 parameters and
 					// one return, this return is just the error return code.
-                    iReturnValue = MX_Common.InitAndStartSynchroTimer(Convert.ToUInt32(LB_ReadTime.SelectedValue), uiTimeValue, (ulong)uiSequenceNbr, 0, 0, 0, 0, 0, out iCounter);
+                    iReturnValue = MX_Common.InitAndStartSynchroTimer(Convert.ToUInt32(LB_ReadTime.SelectedValue), uiTimeValue, uiSequenceNbr, 0, 0, 0, 0, 0, out iCounter);
 					if (iReturnValue != 0)
 					{
 						bErrorOccur = true;
@@ -1307,7 +1307,7 @@ namespace CyclicAcquisition
 								// Parameters :
 								//		1 - Counter number.
 								//		2 - Mode soft + Mode synchro
-								MSXE17xx.MFSinCosDisableAndReleaseLatch((uint)j, 2, 0, out iCounter);
+								MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iCounter);
 							}
 						}	
 					}
@@ -1428,7 +1428,7 @@ namespace CyclicAcquisition
 					// Parameters :
 					//		1 - Counter number
 					//		2 - Mode soft + Mode synchro
-					iReturnValue = MSXE17xx.MFSinCosDisableAndReleaseLatch((uint)i, 2, 0, out iCounter);
+					iReturnValue = MSXE17xx.MFSinCosDisableAndReleaseLatch(i, 2, 0, out iCounter);
 
 					if (iReturnValue != 0)
 					{
