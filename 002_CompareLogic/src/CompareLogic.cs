@@ -865,12 +865,10 @@ namespace CompareLogic
 			ulInNanoSecond = ulTimeStampLow % 1000;
 
 			DateTime UNIX_EPOCH = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-			long lTicks = UNIX_EPOCH.Ticks + (long)(ulTimeStampHigh * 10000000);
+			long lTicks = UNIX_EPOCH.Ticks + (long)ulTimeStampHigh * TimeSpan.TicksPerSecond;
 			DateTime dateTime = new DateTime(lTicks);
-			string strData;
-			strData = dateTime.ToString() + "." + ulInMilliSecond.ToString("D3") + "." + ulInNanoSecond.ToString("D3");
 
-			return strData;
+			return dateTime.ToString() + "." + ulInMilliSecond.ToString("D3") + "." + ulInNanoSecond.ToString("D3");
 		}
 		private void CompareLogic_Load(object sender, System.EventArgs e)
 		{
