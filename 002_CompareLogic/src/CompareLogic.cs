@@ -105,7 +105,7 @@ namespace CompareLogic
 		/// Read from the form at counter initialisation and reused when the other latched counters
 		/// are initialised at start.
 		/// </summary>
-		private Double				dSiagnalPeriod ;
+		private Double				dSignalPeriod ;
 		public CompareLogic()
 		{
 			//
@@ -1190,7 +1190,7 @@ namespace CompareLogic
 
 			try
 			{
-				dSiagnalPeriod = Convert.ToDouble(TB_SC_SignalPeriod.Text);
+				dSignalPeriod = Convert.ToDouble(TB_SC_SignalPeriod.Text);
 			}
 			//Cath data format exception
 			catch 
@@ -1208,7 +1208,7 @@ namespace CompareLogic
 				// it.
 				bValueFormat = Convert.ToByte(this.LB_SC_ValueFormat.SelectedValue);
 
-				SDefaultResponse = MSXE17xx.MFSinCosInitEx(CompareLogicCounter, 1, dSiagnalPeriod, Convert.ToUInt32(this.LB_SC_Resolution.SelectedValue), 
+				SDefaultResponse = MSXE17xx.MFSinCosInitEx(CompareLogicCounter, 1, dSignalPeriod, Convert.ToUInt32(this.LB_SC_Resolution.SelectedValue), 
 					Convert.ToUInt32(this.LB_SC_ValueFormat.SelectedValue), 0, 0, 0, 0, 
 					out ulSignalFrequency, out ulMaxAccuracy, out ulCurrentResolution);
 
@@ -1438,7 +1438,7 @@ namespace CompareLogic
 					//Configure the counter
 					try 
 					{
-						SDefaultResponse = MSXE17xx.MFSinCosInitEx(i, 1, dSiagnalPeriod, Convert.ToUInt32(LB_SC_Resolution.SelectedValue), 
+						SDefaultResponse = MSXE17xx.MFSinCosInitEx(i, 1, dSignalPeriod, Convert.ToUInt32(LB_SC_Resolution.SelectedValue), 
 							Convert.ToUInt32(LB_SC_ValueFormat.SelectedValue), 0, 0, 0, 0, 
 							out ulSignalFrequency, out ulMaxAccuracy, out ulCurrentResolution);
 
@@ -1740,7 +1740,7 @@ namespace CompareLogic
 		{
 			Byte[] DataBuffer;
 			int iIndex = 0, iByteToRead = 0 ;
-			UInt64 ulCounterValue = 0, ulAcquisitionCounter = 0;
+			UInt64 ulSourceAndError = 0, ulAcquisitionCounter = 0;
 			String AddResult ;
 
 			while (true)
@@ -1780,8 +1780,8 @@ namespace CompareLogic
 						iByteToRead += sizeof(UInt32);
 						// The fourth word carries two fields: bits 0 to 30 are the source, and bit
 						// 31 is the error flag printed below.
-						ulCounterValue = (BitConverter.ToUInt32(DataBuffer, iByteToRead)) ;
-						AddResult += " / source: " + (ulCounterValue & 0x7FFFFFFF).ToString() ;
+						ulSourceAndError = (BitConverter.ToUInt32(DataBuffer, iByteToRead)) ;
+						AddResult += " / source: " + (ulSourceAndError & 0x7FFFFFFF).ToString() ;
 						iByteToRead += sizeof(UInt32);
 						// The fifth word is read as a UInt32 in raw format and as a float in
 						// millimetres otherwise. bValueFormat is set at counter initialisation, so
@@ -1812,7 +1812,7 @@ namespace CompareLogic
 								AddResult += " / position: " + fData.ToString("F3")  + "mm" ;
 							}
 						}
-						AddResult += " / error: " + (ulCounterValue >> 31).ToString() + Environment.NewLine ; 
+						AddResult += " / error: " + (ulSourceAndError >> 31).ToString() + Environment.NewLine ; 
 
 						// This counts one entry per counter per frame, so with two latched
 						// counters each compare event adds 2.

@@ -950,12 +950,12 @@ namespace CyclicAcquisition
 		/// <param name="e">e : Event.</param>
 		private void B_CounterInitialisation_Click(object sender, System.EventArgs e)
 		{
-			int iCounter = 0;
+			int iStatus = 0;
 			bool bErrorOccur = false;
 			ulong ulDummy0 = 0;
 			ulong ulDummy1 = 0;
-			ulong ulDummy2 = 0;
-			double dFrequency = 0;
+			ulong ulMaxInputFrequency = 0;
+			double dSignalPeriod = 0;
 			global::CyclicAcquisition.MSXE172x_WebReference.DefaultResponse DefaultResponse = new global::CyclicAcquisition.MSXE172x_WebReference.DefaultResponse();
 
 			// Init number of enable counters
@@ -966,7 +966,7 @@ namespace CyclicAcquisition
 			{
 				// The signal period text (µm/period) is parsed with the current culture's decimal
 				// separator.
-				dFrequency = Convert.ToDouble(TB_SC_SignalPeriod.Text);
+				dSignalPeriod = Convert.ToDouble(TB_SC_SignalPeriod.Text);
 			}
 			catch
 			{
@@ -987,8 +987,8 @@ namespace CyclicAcquisition
 						// chosen in the combo box.
 						bValueFormat = Convert.ToByte(LB_SC_ValueFormat.SelectedValue);
 
-						DefaultResponse = MSXE17xx.MFSinCosInitEx((uint)i, 1, dFrequency, Convert.ToUInt32(LB_SC_Resolution.SelectedValue),
-							Convert.ToUInt32(LB_SC_ValueFormat.SelectedValue), 0, 0, 0, 0,out ulDummy2,out ulDummy0, out ulDummy1);
+						DefaultResponse = MSXE17xx.MFSinCosInitEx((uint)i, 1, dSignalPeriod, Convert.ToUInt32(LB_SC_Resolution.SelectedValue),
+							Convert.ToUInt32(LB_SC_ValueFormat.SelectedValue), 0, 0, 0, 0,out ulMaxInputFrequency,out ulDummy0, out ulDummy1);
 
 						// Test return code
 						if (DefaultResponse.iReturnValue != 0)
@@ -1005,7 +1005,7 @@ namespace CyclicAcquisition
 								{
 									if (CounterList[j].Checked == true)
 									{
-										MSXE17xx.MFSinCosRelease(j, 0, 0, out iCounter);
+										MSXE17xx.MFSinCosRelease(j, 0, 0, out iStatus);
 									}
 								}
 							}
@@ -1017,7 +1017,7 @@ namespace CyclicAcquisition
 							Counters++;
 							// Only the value returned for the last initialised counter stays on
 							// screen.
-							L_Frequency.Text = ulDummy2.ToString() + " Hz";
+							L_Frequency.Text = ulMaxInputFrequency.ToString() + " Hz";
 						}
 					}
 					catch (Exception ex)
@@ -1062,7 +1062,7 @@ namespace CyclicAcquisition
 		/// <param name="e">e : Event.</param>
 		private void B_CounterReleaseInitialisation_Click(object sender, System.EventArgs e)
 		{
-			int iCounter = 0;
+			int iStatus = 0;
 			int iReturnValue = 0;
 
 			for (uint i = 0; i < 4; i++)
@@ -1072,7 +1072,7 @@ namespace CyclicAcquisition
 				// others.
 				if (CounterList[i].Checked == true)
 				{
-					iReturnValue = MSXE17xx.MFSinCosRelease(i, 0, 0, out iCounter);
+					iReturnValue = MSXE17xx.MFSinCosRelease(i, 0, 0, out iStatus);
 
 					if (iReturnValue != 0)
 					{
@@ -1103,7 +1103,7 @@ namespace CyclicAcquisition
 		/// <param name="e">e : Event.</param>
 		private void B_ClearCounter_Click(object sender, System.EventArgs e)
 		{
-			int iCounter = 0;
+			int iStatus = 0;
 			int iReturnValue = 0;
 
 			for (uint i = 0; i < 4; i++)
@@ -1111,7 +1111,7 @@ namespace CyclicAcquisition
 				if (CounterList[i].Checked == true)
 				{
 					// Clear counter
-					iReturnValue = MSXE17xx.MFSinCosClear(i, 0, 0, out iCounter);
+					iReturnValue = MSXE17xx.MFSinCosClear(i, 0, 0, out iStatus);
 
 					if (iReturnValue != 0)
 					{
@@ -1151,7 +1151,7 @@ namespace CyclicAcquisition
 				return;
 			}
 
-			int iCounter = 0;
+			int iStatus = 0;
 			int iReturnValue = 0;
 
 			bool bErrorOccur = false;
@@ -1222,7 +1222,7 @@ namespace CyclicAcquisition
 					if (CounterList[i].Checked == true)
 					{
                         // Prepare the counter to be acquired via TCP protocol
-						iReturnValue = MSXE17xx.MFCommonSetFIFO0Level(i, uiReadNbr, 0, 0, 0, 0, out iCounter);
+						iReturnValue = MSXE17xx.MFCommonSetFIFO0Level(i, uiReadNbr, 0, 0, 0, 0, out iStatus);
 						if (iReturnValue != 0)
 						{
 							// Display error
@@ -1246,7 +1246,7 @@ namespace CyclicAcquisition
 							//
 							//		Bit 1 : Sign edge ->	0 : falling
 							//								1 : rising
-							iReturnValue = MSXE17xx.MFSinCosInitAndEnableLatch(i, 2, 0, 1, 0, 0, out iCounter);
+							iReturnValue = MSXE17xx.MFSinCosInitAndEnableLatch(i, 2, 0, 1, 0, 0, out iStatus);
 							// In the call above, 2 sets only bit 1 of the load mask (acquisition
 							// on sign edge), and 1 sets only bit 0 of the edge mask (load edge
 							// rising, sign edge falling).
@@ -1266,7 +1266,7 @@ namespace CyclicAcquisition
 							{
 								if (CounterList[j].Checked == true)
 								{
-									MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iCounter);
+									MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iStatus);
 								}
 							}
 						}
@@ -1288,7 +1288,7 @@ namespace CyclicAcquisition
 					// MX_Common is an object webservices Instanciate in CyclicAcquisition_Load event.
 					// InitAndStartSynchroTimer is a function in the WebService with 8 parameters and
 					// one return, this return is just the error return code.
-                    iReturnValue = MX_Common.InitAndStartSynchroTimer(Convert.ToUInt32(LB_ReadTime.SelectedValue), uiTimeValue, uiSequenceNbr, 0, 0, 0, 0, 0, out iCounter);
+                    iReturnValue = MX_Common.InitAndStartSynchroTimer(Convert.ToUInt32(LB_ReadTime.SelectedValue), uiTimeValue, uiSequenceNbr, 0, 0, 0, 0, 0, out iStatus);
 					if (iReturnValue != 0)
 					{
 						bErrorOccur = true;
@@ -1307,7 +1307,7 @@ namespace CyclicAcquisition
 								// Parameters :
 								//		1 - Counter number.
 								//		2 - Mode soft + Mode synchro
-								MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iCounter);
+								MSXE17xx.MFSinCosDisableAndReleaseLatch(j, 2, 0, out iStatus);
 							}
 						}	
 					}
@@ -1383,7 +1383,7 @@ namespace CyclicAcquisition
 			// Order of teardown: the stream first, then the socket, then the synchro timer, then
 			// each counter's latch. Counter initialisation is kept, so acquisition can be started
 			// again or released.
-			int iCounter = 0;
+			int iStatus = 0;
 			int iReturnValue = 0;
             
 			// Close the streams
@@ -1410,7 +1410,7 @@ namespace CyclicAcquisition
 			//
 			// Parameter :
 			//		1 - No action (always 0)
-			iReturnValue = MX_Common.StopAndReleaseSynchroTimer(0, out iCounter);
+			iReturnValue = MX_Common.StopAndReleaseSynchroTimer(0, out iStatus);
 
 			if (iReturnValue != 0)
 			{
@@ -1428,7 +1428,7 @@ namespace CyclicAcquisition
 					// Parameters :
 					//		1 - Counter number
 					//		2 - Mode soft + Mode synchro
-					iReturnValue = MSXE17xx.MFSinCosDisableAndReleaseLatch(i, 2, 0, out iCounter);
+					iReturnValue = MSXE17xx.MFSinCosDisableAndReleaseLatch(i, 2, 0, out iStatus);
 
 					if (iReturnValue != 0)
 					{
@@ -1500,13 +1500,13 @@ namespace CyclicAcquisition
 						iBufferPos += 4;
 
 						// Get source and check it value
-						uint uiTemp = BitConverter.ToUInt32(bBuffer, iBufferPos);
+						uint uiSourceAndError = BitConverter.ToUInt32(bBuffer, iBufferPos);
 
 						// The source word carries two things. The low 31 bits are the source and
 						// bit 31 is the error flag printed at the end of the line. Example:
-						// 0x80000002 gives source 2 and error 1. uiTemp is kept so that the flag
-						// can be read after the value.
-						sTextBuffer += " / source: " + (uiTemp & 0x7FFFFFFF).ToString();
+						// 0x80000002 gives source 2 and error 1. uiSourceAndError is kept so that
+						// the flag can be read after the value.
+						sTextBuffer += " / source: " + (uiSourceAndError & 0x7FFFFFFF).ToString();
 						iBufferPos += 4;
 
 						// Value
@@ -1551,7 +1551,7 @@ namespace CyclicAcquisition
 						iBufferPos += 4;
 
 						// Compare source and value
-						sTextBuffer += " / error: " + ((uiTemp & 0x80000000) >> 31).ToString() + Environment.NewLine;
+						sTextBuffer += " / error: " + ((uiSourceAndError & 0x80000000) >> 31).ToString() + Environment.NewLine;
   
 						// This counts entries, not sequences. It goes up once per counter per
 						// sequence and is never reset while the thread runs.
