@@ -44,7 +44,7 @@ namespace CallaLor.VELVANOSocket
         /// </summary>
         private byte[] GetNextStreamBuffer(Socket SocketClient)
         {
-            int OldSocket = 0;
+            int OldReceiveBufferSize = 0;
 
             if ((NbrOfFrames != 0) && (SingleFramesSize != 0))
             {
@@ -59,13 +59,13 @@ namespace CallaLor.VELVANOSocket
                     DataStreamSize = SingleFramesSize * NbrOfFrames;
                     try
                     {
-                        OldSocket = SocketClient.ReceiveBufferSize;
+                        OldReceiveBufferSize = SocketClient.ReceiveBufferSize;
                         if (SocketClient.ReceiveBufferSize < MinSocketSize)
                             SocketClient.ReceiveBufferSize = MinSocketSize;
                     }
                     catch
                     {
-                        SocketClient.ReceiveBufferSize = OldSocket;
+                        SocketClient.ReceiveBufferSize = OldReceiveBufferSize;
                     };
 
                     // Count number of streams: ten blocks, or ten receive buffers of blocks
