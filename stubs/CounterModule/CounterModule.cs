@@ -24,7 +24,7 @@ namespace CounterModule
         const ulong MaxCountRate = 10000000;
         const int BadCounter = -1, NotInitialised = -2, BadParameter = -3;
         static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-        static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
         class Counter
         {
@@ -304,19 +304,19 @@ namespace CounterModule
             context.Response.Close();
         }
 
-        static ulong U(Dictionary<string, string> args, string name)
+        static ulong ULongArgument(Dictionary<string, string> args, string name)
         {
-            return ulong.Parse(args[name], Inv);
+            return ulong.Parse(args[name], Invariant);
         }
 
-        static string S(object value)
+        static string InvariantText(object value)
         {
-            return Convert.ToString(value, Inv);
+            return Convert.ToString(value, Invariant);
         }
 
         void Call(string method, Dictionary<string, string> args, List<KeyValuePair<string, string>> results)
         {
-            ulong index = args.ContainsKey("ulModuleIndex") ? U(args, "ulModuleIndex") : args.ContainsKey("ulMFModuleIndex") ? U(args, "ulMFModuleIndex") : 0;
+            ulong index = args.ContainsKey("ulModuleIndex") ? ULongArgument(args, "ulModuleIndex") : args.ContainsKey("ulMFModuleIndex") ? ULongArgument(args, "ulMFModuleIndex") : 0;
             calls.Add(method + "(" + index + ")");
             Counter c = index < 4 ? counters[index] : null;
             int ret = c == null ? BadCounter : 0;
@@ -330,13 +330,13 @@ namespace CounterModule
                     return;
 
                 case "InitAndStartSynchroTimer":
-                    ulong timeBase = U(args, "ulTimeBase"), timeValue = U(args, "ulTimeValue");
+                    ulong timeBase = ULongArgument(args, "ulTimeBase"), timeValue = ULongArgument(args, "ulTimeValue");
                     if (timeBase > 2 || timeValue == 0)
                         ret = BadParameter;
                     else
                     {
                         timerPeriod = TimeSpan.FromTicks((long)timeValue * (timeBase == 0 ? 10 : timeBase == 1 ? TimeSpan.TicksPerMillisecond : TimeSpan.TicksPerSecond));
-                        timerSequences = U(args, "ulNbrOfSequence");
+                        timerSequences = ULongArgument(args, "ulNbrOfSequence");
                         timerStart = now;
                         timerDone = 0;
                         timerInitialised = timerRunning = true;
@@ -352,8 +352,8 @@ namespace CounterModule
                     break;
 
                 case "MFSinCosInitEx":
-                    double period = double.Parse(args["dSignalPeriod"], Inv);
-                    ulong resolution = U(args, "ulResolution"), format = U(args, "ulValueFormat");
+                    double period = double.Parse(args["dSignalPeriod"], Invariant);
+                    ulong resolution = ULongArgument(args, "ulResolution"), format = ULongArgument(args, "ulValueFormat");
                     ulong frequency = 0;
                     if (ret == 0 && (period <= 0 || resolution == 0 || format > 1))
                         ret = BadParameter;
@@ -403,7 +403,7 @@ namespace CounterModule
                     break;
 
                 case "MFCommonSetFIFO0Level":
-                    ulong level = U(args, "ulFIFOLevel");
+                    ulong level = ULongArgument(args, "ulFIFOLevel");
                     if (ret == 0 && level == 0)
                         ret = BadParameter;
                     if (ret == 0)
@@ -416,7 +416,7 @@ namespace CounterModule
                     if (ret == 0)
                     {
                         c.Latch = true;
-                        c.LatchSource = U(args, "ulLatchSource");
+                        c.LatchSource = ULongArgument(args, "ulLatchSource");
                         // Enabling a latch restarts every counter's FIFO, so that each transfer
                         // holds the frames of the same latch events.
                         foreach (Counter each in counters)
@@ -435,7 +435,7 @@ namespace CounterModule
                     break;
 
                 case "MFSinCosInitAndEnableCompareLogic":
-                    ulong mode = U(args, "ulMode"), trigger = U(args, "ulSynchroTrigger");
+                    ulong mode = ULongArgument(args, "ulMode"), trigger = ULongArgument(args, "ulSynchroTrigger");
                     if (ret == 0 && !c.Initialised)
                         ret = NotInitialised;
                     if (ret == 0 && (mode > 1 || trigger > 1))
@@ -443,7 +443,7 @@ namespace CounterModule
                     if (ret == 0)
                     {
                         c.Compare = true;
-                        c.CompareValue = double.Parse(args["dValue"], Inv);
+                        c.CompareValue = double.Parse(args["dValue"], Invariant);
                         c.CompareMode = mode;
                         c.SynchroTrigger = trigger;
                         c.LastCount = CountAt(c, now);
@@ -470,7 +470,7 @@ namespace CounterModule
 
         static KeyValuePair<string, string> Result(string name, object value)
         {
-            return new KeyValuePair<string, string>(name, S(value));
+            return new KeyValuePair<string, string>(name, InvariantText(value));
         }
         #endregion
     }
